@@ -1,0 +1,25 @@
+using System;
+using AlvaLix.Resource;
+
+namespace AlvaLix.Resource.Example
+{
+	/// <summary>
+	/// 示例：列出文件夹类型，再把每个参数按转义和资源各取一次
+	/// </summary>
+	public static class Program
+	{
+		public static void Main(string[] args)
+		{
+			foreach (FoldType type in Enum.GetValues(typeof(FoldType)))
+			{
+				Console.WriteLine("{0} = {1}", type, (int)type);
+			}
+
+			foreach (string arg in args)
+			{
+				Console.WriteLine(AppMessage.GetMessage(arg));
+				Console.WriteLine(AppMessage.GetMessageFromRes(AppMessage.GetMessage(arg)));
+			}
+		}
+	}
+}
