@@ -1,5 +1,4 @@
 using System;
-using AlvaLix.Resource;
 
 namespace AlvaLix.Resource.Example
 {
@@ -17,8 +16,9 @@ namespace AlvaLix.Resource.Example
 
 			foreach (string arg in args)
 			{
-				Console.WriteLine(AppMessage.GetMessage(arg));
-				Console.WriteLine(AppMessage.GetMessageFromRes(AppMessage.GetMessage(arg)));
+				string text = AppMessage.GetMessage(arg);
+				Console.WriteLine(text);
+				Console.WriteLine(AppMessage.GetMessageFromRes(text));
 			}
 		}
 	}
