@@ -959,11 +959,10 @@ namespace AlvaLix.Resource
 		{
 			string ret = string.Empty;
 
-            AppMessage MsgBox = new AppMessage();
-            FieldInfo[] reFields = MsgBox.GetType().GetFields(BindingFlags.Public | BindingFlags.Static);
+			FieldInfo[] reFields = typeof(AppMessage).GetFields(BindingFlags.Public | BindingFlags.Static);
 			for (int i = 0; i < reFields.Length; i++)
 			{
-				if (reFields[i].GetValue(MsgBox).ToString().Equals(id))
+				if (reFields[i].GetValue(null).ToString().Equals(id))
 				{
 					ret = reFields[i].Name;
 					break;
